@@ -5,7 +5,7 @@ using Microsoft.JSInterop;
 using ShareManage;
 using ShareLoading;
 using System.ComponentModel.DataAnnotations;
-using ZALVOTRO.Shared;
+using ZENRETIA2.Shared;
 using System.Linq.Expressions;
 using Majorsoft.Blazor.Components.Modal;
 

@@ -6,7 +6,7 @@ using Radzen.Blazor;
 using System;
 using System.Collections.Generic;
 using System.Threading.Tasks;
-using YGOVN2.Shared;
+using ZENRETIA2.Shared;
 
 namespace ManageTournament
 {

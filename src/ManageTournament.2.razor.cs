@@ -28,7 +28,7 @@ namespace ManageTournament
         /// with the previous one. Each number must stay unique and constant for its position, so
         /// new calls need new numbers rather than reused or shifted ones.
         /// </summary>
-        private void BuildTournamentForm(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3)
+        private void AddFormContent(Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3)
         {
             // Enables data-annotation validation for the form's model. It has to sit inside the
             // form so that the summary below has messages to list.

@@ -7,7 +7,7 @@ using Radzen;
 using Microsoft.AspNetCore.Components.Forms;
 using Microsoft.JSInterop;
 using InterfaceService;
-using SharedManage.Interface;
+using InterfaceService.Services;
 using Majorsoft.Blazor.Components.Loading;
 using System.Linq.Expressions;
 using Microsoft.AspNetCore.Components.Rendering;
@@ -21,7 +21,7 @@ namespace ManageTournament
         /// literal that must stay unique within its builder, because Blazor diffs renders by these
         /// numbers. Renumbering or reusing one makes the diff mismatch elements across renders.
         /// </summary>
-        private void RenderEditFormContent(RenderTreeBuilder builder)
+        private void EditFormContent(RenderTreeBuilder builder)
         {
             // The validator and summary come first, so data-annotation errors on currentItem
             // appear above the fields. ValidationSummary only lists messages that a validator in

@@ -4,7 +4,7 @@ using Microsoft.AspNetCore.Components;
 using Radzen;
 using Microsoft.AspNetCore.Components.Forms;
 using System.IO;
-using YGOVN2.Shared;
+using ZENRETIA2.Shared;
 using Radzen.Blazor;
 using Majorsoft.Blazor.Components.Loading;
 using Majorsoft.Blazor.Components.Modal;
@@ -22,7 +22,7 @@ namespace ManageTournament
         /// unique within this builder and keep its position across renders, because Blazor diffs
         /// the render tree by these numbers.
         /// </summary>
-        private void BuildTournamentEditForm(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3)
+        private void DeleteFormContent(global::Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3)
         {
             // The validator reads data annotations on the form's model and feeds the summary
             // below, so messages appear only after a field change or a submit attempt.

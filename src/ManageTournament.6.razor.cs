@@ -9,7 +9,7 @@ namespace ManageTournament;
 
 public partial class ManageTournament
 {
-    async Task AddNewItem()
+    async Task Add()
     {
         IsAdding = true;
         // Yielding once before StateHasChanged lets the spinner render before the save starts;
@@ -26,7 +26,7 @@ public partial class ManageTournament
 
             await _tournamentService.AddTournaments(newItem);
             itemList = await _tournamentService.GetAllTournaments();
-            await grid.Reload();
+            if (grid != null) await grid.Reload();
             // A fresh instance empties the form only after the list has reloaded.
             newItem = new Tournaments();
             await _dialog.Close();

@@ -17,13 +17,14 @@ namespace ManageTournament
     using Majorsoft.Blazor.Components.Loading;
     using Radzen;
     using Radzen.Blazor;
-    using YGOVN2.Shared;
+    using ZENRETIA2.Shared;
     using ShareManage;
     using InterfaceService.Services;
     using Majorsoft.Blazor.Components.Modal;
     using ShareLoading;
 
 
+    [Route("/ManageTournament")]
     public partial class ManageTournament : ComponentBase
     {
       [Inject] private InterfaceService.Services.ITournamentBanlistService _tournamentBanlistService { get; set; }
@@ -65,6 +66,9 @@ namespace ManageTournament
       private bool _modalShowClose = true;
 
 
+      /// <summary>
+      /// Every form field binds to this object's properties, so it must be set before rendering.
+      /// </summary>
       public Tournaments currentItem = new Tournaments();
       public Tournaments newItem = new Tournaments();
       public List<Tournaments> itemList = new List<Tournaments>();

@@ -341,18 +341,21 @@ namespace ManageTournament
             // The browser rescales the image to fit within 512 by 512 pixels and re-encodes it as
             // PNG before upload, which caps the size of the data read below.
             var resizedImageFile = await e.File.RequestImageFileAsync("image/png", 512, 512);
-            // The buffer size is the rescaled file's Size, so one ReadAsync call is meant to fill
-            // it completely.
+            // The buffer size is the rescaled file's Size; the stream arrives in chunks, so it is
+            // read until the buffer is full.
             byte[] data = new byte[resizedImageFile.Size];
             // OpenReadStream is given the real size as its limit, because its default limit is
             // smaller and a large PNG would throw.
-            await resizedImageFile.OpenReadStream(resizedImageFile.Size).ReadAsync(data);
-            // The same bytes are kept twice: AvatarRaw in the form ArrayToString gives, and Avatar
-            // as a data URL the browser can show at once as a preview.
+            await resizedImageFile.OpenReadStream(resizedImageFile.Size).ReadExactlyAsync(data);
+            // The same bytes are kept three times: AvatarRaw in the form ArrayToString gives,
+            // Avatar as a data URL, and ImageData with its ContentType, which the form's preview
+            // shows at once and the service stores with the tournament.
             newItem.AvatarRaw = ZENRETIA2.Shared.Extension.ArrayExtension.ArrayToString(data);
             // A data URL here is the Base64 text with a PNG prefix, e.g. 3 bytes become 4
             // characters, so a 30 000-byte image adds 40 000 characters to the model.
             newItem.Avatar = $"data:image/png;base64,{System.Convert.ToBase64String(data)}";
+            newItem.ImageData = data;
+            newItem.ContentType = "image/png";
         }
         
         /// <summary>
@@ -363,9 +366,11 @@ namespace ManageTournament
         {
             var resizedImageFile = await e.File.RequestImageFileAsync("image/png", 512, 512);
             byte[] data = new byte[resizedImageFile.Size];
-            await resizedImageFile.OpenReadStream(resizedImageFile.Size).ReadAsync(data);
+            await resizedImageFile.OpenReadStream(resizedImageFile.Size).ReadExactlyAsync(data);
             currentItem.AvatarRaw = ZENRETIA2.Shared.Extension.ArrayExtension.ArrayToString(data);
             currentItem.Avatar = $"data:image/png;base64,{System.Convert.ToBase64String(data)}";
+            currentItem.ImageData = data;
+            currentItem.ContentType = "image/png";
         }
 
         /// <summary>

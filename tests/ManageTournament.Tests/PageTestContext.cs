@@ -1,0 +1,83 @@
+using AngleSharp.Dom;
+using Bunit;
+using InterfaceService.Services;
+using Microsoft.AspNetCore.Authorization;
+using Microsoft.Data.Sqlite;
+using Microsoft.Extensions.Configuration;
+using Microsoft.Extensions.DependencyInjection;
+using Xunit;
+using ZENRETIA2.Shared;
+
+namespace ManageTournament.Tests;
+
+/// <summary>
+/// Renders the page with the services Program.cs registers, on a temporary SQLite file, signed in
+/// as the configured user with the given roles.
+/// </summary>
+public abstract class PageTestContext : BunitContext
+{
+    private readonly string _databasePath = Path.Combine(Path.GetTempPath(), $"manage-tournament-{Guid.NewGuid():N}.db");
+
+    protected PageTestContext(params string[] roles)
+    {
+        DefaultWaitTimeout = TimeSpan.FromSeconds(10);
+        var settings = new Dictionary<string, string>
+        {
+            ["ConnectionStrings:Tournaments"] = $"Data Source={_databasePath}",
+            ["SignedInUser:Email"] = "admin@example.com",
+            ["SignedInUser:FullName"] = "Site Admin",
+        };
+        for (int i = 0; i < roles.Length; i++)
+        {
+            settings[$"SignedInUser:Roles:{i}"] = roles[i];
+        }
+        var configuration = new ConfigurationBuilder().AddInMemoryCollection(settings).Build();
+        Services.AddSingleton<IConfiguration>(configuration);
+        Program.AddManageTournament(Services, configuration);
+        // bUnit puts placeholders before these; the program gets them from AddAuthorizationCore.
+        Services.AddTransient<IAuthorizationService, DefaultAuthorizationService>();
+        Services.AddTransient<IAuthorizationPolicyProvider, DefaultAuthorizationPolicyProvider>();
+        Program.PrepareDatabase(Services);
+        JSInterop.Mode = JSRuntimeMode.Loose;
+    }
+
+    protected ITournamentService Store => Services.GetRequiredService<ITournamentService>();
+
+    protected async Task<Tournaments> StoreTournament(string name)
+    {
+        var types = await Store.GetAllTournamentsType();
+        var user = await Services.GetRequiredService<IUserService>().GetSingleUserByEmail("admin@example.com");
+        var tournament = new Tournaments { Name = name, TournamentsTypeId = types[0].Id, CustomUserId = user.Id };
+        await Store.AddTournaments(tournament);
+        return tournament;
+    }
+
+    protected List<Tournaments> Stored() => Store.GetAllTournaments().GetAwaiter().GetResult();
+
+    /// <summary>
+    /// Renders the page and waits until it has loaded its data.
+    /// </summary>
+    protected IRenderedComponent<ManageTournament> RenderPage(Func<IRenderedComponent<ManageTournament>, bool> loaded)
+    {
+        var page = Render<ManageTournament>();
+        page.WaitForState(() => !page.Instance.IsLoading && loaded(page));
+        return page;
+    }
+
+    /// <summary>
+    /// Waits for the first element that matches the selector and holds the text, then acts on it
+    /// on the renderer's thread, as a user's event arrives.
+    /// </summary>
+    protected static Task On(IRenderedComponent<ManageTournament> page, string selector, string text, Action<IElement> act)
+    {
+        page.WaitForAssertion(() => Assert.Contains(page.FindAll(selector), element => element.TextContent.Contains(text)));
+        return page.InvokeAsync(() => act(page.FindAll(selector).First(element => element.TextContent.Contains(text))));
+    }
+
+    protected override void Dispose(bool disposing)
+    {
+        base.Dispose(disposing);
+        SqliteConnection.ClearAllPools();
+        File.Delete(_databasePath);
+    }
+}
