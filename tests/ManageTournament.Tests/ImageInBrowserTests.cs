@@ -94,11 +94,16 @@ public class ImageInBrowserTests : IAsyncLifetime
             {
             }
         }
+        // The page loads twice (LoadingPage and the first render); the dialog takes 60 % of the
+        // screen's width only once the second load is done.
+        await page.WaitForSelectorAsync(".modal-dialog[style*='width:840px']");
         await page.SetInputFilesAsync(".modal-dialog input[type=file]", new FilePayload { Name = "noise.png", MimeType = "image/png", Buffer = picture });
         await page.WaitForSelectorAsync(".modal-dialog img[src^='data:image/png;base64,']");
         await page.FillAsync(".modal-dialog input.form-control", "Spring Cup");
         await page.ClickAsync(".modal-dialog .rz-dropdown >> nth=0");
         await page.ClickAsync(".rz-popup.rz-open >> text=Offline");
+        // The choice reaches the page after the popup has closed; the dropdown then shows it.
+        await page.Locator(".modal-dialog .rz-dropdown").First.Filter(new() { HasText = "Offline" }).WaitForAsync();
         await page.ClickAsync(".modal-dialog button[type=submit]");
         await page.WaitForSelectorAsync(".rz-data-row");
 

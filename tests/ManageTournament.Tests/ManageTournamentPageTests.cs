@@ -69,9 +69,9 @@ public class ManageTournamentPageTests : PageTestContext
         await On(page, ".modal-dialog input.form-control", "", element => element.Change("Summer Cup"));
         await On(page, ".modal-dialog form", "", element => element.Submit());
 
-        page.WaitForAssertion(() => Assert.Equal("Summer Cup", Assert.Single(Stored()).Name));
-        page.WaitForAssertion(() => Assert.Contains("Summer Cup", page.Find(".rz-data-row").TextContent));
-        JSInterop.VerifyInvoke("AddingSuccess");
+        page.WaitForAssertion(() => JSInterop.VerifyInvoke("AddingSuccess"));
+        Assert.Equal("Summer Cup", Assert.Single(Stored()).Name);
+        Assert.Contains("Summer Cup", page.Find(".rz-data-row").TextContent);
         Assert.Empty(page.FindAll(".modal-dialog"));
     }
 

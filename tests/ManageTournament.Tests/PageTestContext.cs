@@ -55,12 +55,13 @@ public abstract class PageTestContext : BunitContext
     protected List<Tournaments> Stored() => Store.GetAllTournaments().GetAwaiter().GetResult();
 
     /// <summary>
-    /// Renders the page and waits until it has loaded its data.
+    /// Renders the page and waits until both of its loads (LoadingPage's and the first render's,
+    /// which asks for the screen width after it) have finished.
     /// </summary>
     protected IRenderedComponent<ManageTournament> RenderPage(Func<IRenderedComponent<ManageTournament>, bool> loaded)
     {
         var page = Render<ManageTournament>();
-        page.WaitForState(() => !page.Instance.IsLoading && loaded(page));
+        page.WaitForState(() => JSInterop.Invocations["GetScreenWidth"].Count == 1 && !page.Instance.IsLoading && loaded(page));
         return page;
     }
 
