@@ -45,9 +45,18 @@ public partial class ManageTournament
     {
 
         using var ms = new MemoryStream();
-        // Files larger than maxFileSize throw here, and the exception is not caught in this
-        // handler.
-        await e.File.OpenReadStream(maxFileSize).CopyToAsync(ms);
+        // Files larger than maxFileSize throw here; such a file is refused with the error message
+        // and the picture already chosen stays.
+        try
+        {
+            await using var stream = e.File.OpenReadStream(maxFileSize);
+            await stream.CopyToAsync(ms);
+        }
+        catch (IOException)
+        {
+            await JSRuntime.InvokeVoidAsync("SomethingWentWrong");
+            return;
+        }
         newItem.ImageData = ms.ToArray();
         newItem.ContentType = e.File.ContentType;
     }
@@ -56,7 +65,16 @@ public partial class ManageTournament
     {
 
         using var ms = new MemoryStream();
-        await e.File.OpenReadStream(maxFileSize).CopyToAsync(ms);
+        try
+        {
+            await using var stream = e.File.OpenReadStream(maxFileSize);
+            await stream.CopyToAsync(ms);
+        }
+        catch (IOException)
+        {
+            await JSRuntime.InvokeVoidAsync("SomethingWentWrong");
+            return;
+        }
         currentItem.ImageData = ms.ToArray();
         currentItem.ContentType = e.File.ContentType;
 

@@ -180,17 +180,28 @@ namespace ManageTournament
         IsEditing = true;
         await Task.Delay(1);
         StateHasChanged();
-        // This is the same clearing as in Edit. Delete has no try/catch, so if the service throws,
-        // IsEditing stays true and the delete dialog stays open.
-        currentItem.CustomUser = null;
-        currentItem.TournamentsType = null;
-        await _tournamentService.DeleteTournaments(currentItem);
-        itemList = await _tournamentService.GetAllTournaments();
-        await grid.Reload();
-        currentItem = new Tournaments();
-        await _dialogDelete.Close();
+        // This is the same clearing as in Edit. If the service throws, the row gets its user and
+        // type back, the error message shows and the delete dialog stays open.
+        var customUser = currentItem.CustomUser;
+        var tournamentsType = currentItem.TournamentsType;
+        try
+        {
+          currentItem.CustomUser = null;
+          currentItem.TournamentsType = null;
+          await _tournamentService.DeleteTournaments(currentItem);
+          itemList = await _tournamentService.GetAllTournaments();
+          await grid.Reload();
+          currentItem = new Tournaments();
+          await _dialogDelete.Close();
 
-        await JSRuntime.InvokeVoidAsync("AddingSuccess");
+          await JSRuntime.InvokeVoidAsync("AddingSuccess");
+        }
+        catch (Exception)
+        {
+          currentItem.CustomUser = customUser;
+          currentItem.TournamentsType = tournamentsType;
+          await JSRuntime.InvokeVoidAsync("SomethingWentWrong");
+        }
         IsEditing = false;
         await Task.Delay(1);
         StateHasChanged();

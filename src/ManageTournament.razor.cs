@@ -346,7 +346,8 @@ namespace ManageTournament
             byte[] data = new byte[resizedImageFile.Size];
             // OpenReadStream is given the real size as its limit, because its default limit is
             // smaller and a large PNG would throw.
-            await resizedImageFile.OpenReadStream(resizedImageFile.Size).ReadExactlyAsync(data);
+            await using var stream = resizedImageFile.OpenReadStream(resizedImageFile.Size);
+            await stream.ReadExactlyAsync(data);
             // The same bytes are kept three times: AvatarRaw in the form ArrayToString gives,
             // Avatar as a data URL, and ImageData with its ContentType, which the form's preview
             // shows at once and the service stores with the tournament.
@@ -366,7 +367,8 @@ namespace ManageTournament
         {
             var resizedImageFile = await e.File.RequestImageFileAsync("image/png", 512, 512);
             byte[] data = new byte[resizedImageFile.Size];
-            await resizedImageFile.OpenReadStream(resizedImageFile.Size).ReadExactlyAsync(data);
+            await using var stream = resizedImageFile.OpenReadStream(resizedImageFile.Size);
+            await stream.ReadExactlyAsync(data);
             currentItem.AvatarRaw = ZENRETIA2.Shared.Extension.ArrayExtension.ArrayToString(data);
             currentItem.Avatar = $"data:image/png;base64,{System.Convert.ToBase64String(data)}";
             currentItem.ImageData = data;

@@ -74,12 +74,13 @@ public class ImageInBrowserTests : IAsyncLifetime
         var consoleErrors = new List<string>();
         page.Console += (_, message) => { if (message.Type == "error") consoleErrors.Add(message.Text); };
         // A noisy 600 x 400 picture: its PNG is large enough to reach the server in many chunks.
-        var picture = Convert.FromBase64String(await page.EvaluateAsync<string>(@"() => {
+        Func<int, Task<byte[]>> noise = async seed => Convert.FromBase64String(await page.EvaluateAsync<string>(@"seed => {
             const canvas = document.createElement('canvas'); canvas.width = 600; canvas.height = 400;
             const context = canvas.getContext('2d'); const pixels = context.createImageData(600, 400);
-            for (let i = 0; i < pixels.data.length; i++) pixels.data[i] = i % 4 === 3 ? 255 : Math.imul(i, 2654435761) >>> 24;
+            for (let i = 0; i < pixels.data.length; i++) pixels.data[i] = i % 4 === 3 ? 255 : Math.imul(i + seed, 2654435761) >>> 24;
             context.putImageData(pixels, 0, 0);
-            return canvas.toDataURL('image/png').split(',')[1]; }"));
+            return canvas.toDataURL('image/png').split(',')[1]; }", seed));
+        var picture = await noise(0);
 
         await page.GotoAsync(_url + "/ManageTournament");
         // The prerendered button answers once the circuit is up.
@@ -115,6 +116,15 @@ public class ImageInBrowserTests : IAsyncLifetime
         await page.ClickAsync(".rz-data-row >> text=Chỉnh sửa");
         var shown = await page.Locator(".modal-dialog img").GetAttributeAsync("src");
         Assert.Equal("data:image/png;base64," + Convert.ToBase64String(stored.ImageData), shown);
+
+        // A new picture picked in the edit form replaces the stored one, whole.
+        await page.SetInputFilesAsync(".modal-dialog input[type=file]", new FilePayload { Name = "other.png", MimeType = "image/png", Buffer = await noise(7) });
+        await page.WaitForFunctionAsync("shown => document.querySelector('.modal-dialog img').src !== shown", shown);
+        await page.ClickAsync(".modal-dialog button[type=submit]");
+        await page.WaitForSelectorAsync(".modal-dialog", new() { State = WaitForSelectorState.Detached });
+        var edited = Assert.Single(await StoredTournaments());
+        Assert.NotEqual(stored.ImageData, edited.ImageData);
+        Assert.Equal(new byte[] { 0x49, 0x45, 0x4E, 0x44, 0xAE, 0x42, 0x60, 0x82 }, edited.ImageData[^8..]);
         Assert.Empty(consoleErrors);
     }
 

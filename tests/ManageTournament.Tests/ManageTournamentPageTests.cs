@@ -103,6 +103,25 @@ public class ManageTournamentPageTests : PageTestContext
     }
 
     [Fact]
+    public async Task Delete_of_a_row_already_removed_elsewhere_shows_the_error_and_keeps_the_page()
+    {
+        var tournament = await StoreTournament("Spring Cup");
+        var page = RenderPage(GridShown);
+
+        await On(page, ".rz-data-row button", "Xóa", element => element.Click());
+        await Store.DeleteTournaments(tournament);
+        await On(page, ".modal-dialog form", "", element => element.Submit());
+
+        page.WaitForAssertion(() => JSInterop.VerifyInvoke("SomethingWentWrong"));
+        JSInterop.VerifyNotInvoke("AddingSuccess");
+        page.WaitForAssertion(() => Assert.DoesNotContain("Đợi tí xíu", page.Find(".modal-dialog").TextContent));
+        await On(page, ".modal-dialog button", "Cancel", element => element.Click());
+        page.WaitForAssertion(() => Assert.Empty(page.FindAll(".modal-dialog")));
+        var cells = page.FindAll(".rz-data-row td").Select(cell => cell.TextContent.Trim()).ToList();
+        Assert.Equal(new[] { "Spring Cup", "Online", "Site Admin" }, cells.Skip(1));
+    }
+
+    [Fact]
     public async Task Cancel_closes_each_dialog_and_changes_nothing()
     {
         await StoreTournament("Spring Cup");
