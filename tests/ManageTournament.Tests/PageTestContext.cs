@@ -5,6 +5,7 @@ using Microsoft.AspNetCore.Authorization;
 using Microsoft.Data.Sqlite;
 using Microsoft.Extensions.Configuration;
 using Microsoft.Extensions.DependencyInjection;
+using Renrenix.ZENRETIA2.Client.Service.Tournaments;
 using Xunit;
 using ZENRETIA2.Shared;
 
@@ -17,6 +18,7 @@ namespace ManageTournament.Tests;
 public abstract class PageTestContext : BunitContext
 {
     private readonly string _databasePath = Path.Combine(Path.GetTempPath(), $"manage-tournament-{Guid.NewGuid():N}.db");
+    private int _typeReads;
 
     protected PageTestContext(params string[] roles)
     {
@@ -34,6 +36,8 @@ public abstract class PageTestContext : BunitContext
         var configuration = new ConfigurationBuilder().AddInMemoryCollection(settings).Build();
         Services.AddSingleton<IConfiguration>(configuration);
         Program.AddManageTournament(Services, configuration);
+        Services.AddScoped<ITournamentService>(provider => new TypeReadCountingService(
+            ActivatorUtilities.CreateInstance<TournamentService>(provider), () => Interlocked.Increment(ref _typeReads)));
         // bUnit puts placeholders before these; the program gets them from AddAuthorizationCore.
         Services.AddTransient<IAuthorizationService, DefaultAuthorizationService>();
         Services.AddTransient<IAuthorizationPolicyProvider, DefaultAuthorizationPolicyProvider>();
@@ -56,12 +60,14 @@ public abstract class PageTestContext : BunitContext
 
     /// <summary>
     /// Renders the page and waits until both of its loads (LoadingPage's and the first render's,
-    /// which asks for the screen width after it) have finished.
+    /// which asks for the screen width after it) have read the tournament types, their last read.
     /// </summary>
     protected IRenderedComponent<ManageTournament> RenderPage(Func<IRenderedComponent<ManageTournament>, bool> loaded)
     {
+        var typeReads = _typeReads;
         var page = Render<ManageTournament>();
-        page.WaitForState(() => JSInterop.Invocations["GetScreenWidth"].Count == 1 && !page.Instance.IsLoading && loaded(page));
+        page.WaitForState(() => _typeReads == typeReads + 2 && JSInterop.Invocations["GetScreenWidth"].Count == 1
+            && !page.Instance.IsLoading && loaded(page));
         return page;
     }
 
@@ -73,6 +79,27 @@ public abstract class PageTestContext : BunitContext
     {
         page.WaitForAssertion(() => Assert.Contains(page.FindAll(selector), element => element.TextContent.Contains(text)));
         return page.InvokeAsync(() => act(page.FindAll(selector).First(element => element.TextContent.Contains(text))));
+    }
+
+    /// <summary>
+    /// The program's TournamentService, counting each finished read of the tournament types.
+    /// </summary>
+    private sealed class TypeReadCountingService(ITournamentService service, Action typesRead) : ITournamentService
+    {
+        public Task<List<Tournaments>> GetAllTournaments() => service.GetAllTournaments();
+
+        public async Task<List<TournamentsType>> GetAllTournamentsType()
+        {
+            var types = await service.GetAllTournamentsType();
+            typesRead();
+            return types;
+        }
+
+        public Task AddTournaments(Tournaments tournament) => service.AddTournaments(tournament);
+
+        public Task EditTournaments(Tournaments tournament) => service.EditTournaments(tournament);
+
+        public Task DeleteTournaments(Tournaments tournament) => service.DeleteTournaments(tournament);
     }
 
     protected override void Dispose(bool disposing)
