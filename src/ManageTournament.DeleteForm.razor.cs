@@ -15,7 +15,7 @@ namespace ManageTournament
     public partial class ManageTournament : ComponentBase
     {
         /// <summary>
-        /// Builds the body of the tournament edit form against the supplied builder: validation,
+        /// Builds the body of the tournament delete form against the supplied builder: validation,
         /// the picture with an upload control, the settings grid, the description editor, the four
         /// dates, and the submit button. Every field is bound to currentItem, so currentItem must
         /// be non-null before this runs. Each sequence number is a fixed constant that must stay
