@@ -84,7 +84,7 @@ namespace ManageTournament
 		 /// Unlike the setters, this changes nothing on the tournament and only generates
 		 /// statistics for the selected Id. It returns the task so the caller can await the work.
 		 /// </summary>
-		 System.Threading.Tasks.Task currentItem_Id()
+		 System.Threading.Tasks.Task GenerateCurrentItemStatistics()
 		{
 			return GenerateStatistics(currentItem.Id);
 		}

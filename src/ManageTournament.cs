@@ -30,7 +30,7 @@ namespace ManageTournament
       [Inject] private InterfaceService.Services.ITournamentBanlistService _tournamentBanlistService { get; set; }
       
 
-      [Inject] private ITournamentStatisticsService _tournamentStatisicsService { get; set; }
+      [Inject] private ITournamentStatisticsService _tournamentStatisticsService { get; set; }
       
       [Inject] private IUserService _userService { get; set; } 
       [Inject] private ITournamentService _tournamentService { get; set; }
@@ -58,7 +58,7 @@ namespace ManageTournament
       
       // Modal
       private double _overlayOpacity = 0.3;
-      private double _modalWitdth = 800d;
+      private double _modalWidth = 800d;
       private bool _modalCloseOnClick = true;
       private bool _modalCloseOnEsc = true;
       private bool _modalFocus = true;
@@ -137,7 +137,7 @@ namespace ManageTournament
       {
         await Task.Delay(1);
         StateHasChanged();
-        await _tournamentStatisicsService.CalculateTournamentStatistics(id);
+        await _tournamentStatisticsService.CalculateTournamentStatistics(id);
         await Task.Delay(1);
         StateHasChanged();
       }
@@ -287,9 +287,9 @@ namespace ManageTournament
           // The modal takes 60% of the screen width, rounded to whole pixels; for example, a 1920
           // px screen gives 1152. Until this runs, the modal stays at its default of 800.
           var screenWidth = await JSRuntime.InvokeAsync<double>("GetScreenWidth");
-          _modalWitdth = screenWidth;
-          _modalWitdth = _modalWitdth * 0.6;
-          _modalWitdth = Math.Round(_modalWitdth, 0);
+          _modalWidth = screenWidth;
+          _modalWidth = _modalWidth * 0.6;
+          _modalWidth = Math.Round(_modalWidth, 0);
           StateHasChanged();
           await JSRuntime.InvokeVoidAsync("activateScrollNav");
         }

@@ -182,7 +182,7 @@ namespace ManageTournament
 
             builder.OpenComponent<ModalDialog>(94);
             builder.AddComponentParameter(95, "OverlayOpacity", _overlayOpacity);
-            builder.AddComponentParameter(96, "Width", _modalWitdth);
+            builder.AddComponentParameter(96, "Width", _modalWidth);
             builder.AddComponentParameter(97, "CloseOnOverlayClick", _modalCloseOnClick);
             builder.AddComponentParameter(98, "CloseOnEscapeKey", _modalCloseOnEsc);
             builder.AddComponentParameter(99, "Focus", _modalFocus);
@@ -240,7 +240,7 @@ namespace ManageTournament
             {
                 builder.OpenComponent<ModalDialog>(472);
                 builder.AddComponentParameter(473, "OverlayOpacity", _overlayOpacity);
-                builder.AddComponentParameter(474, "Width", _modalWitdth);
+                builder.AddComponentParameter(474, "Width", _modalWidth);
                 builder.AddComponentParameter(475, "CloseOnOverlayClick", _modalCloseOnClick);
                 builder.AddComponentParameter(476, "CloseOnEscapeKey", _modalCloseOnEsc);
                 builder.AddComponentParameter(477, "Focus", _modalFocus);
@@ -288,7 +288,7 @@ namespace ManageTournament
 
                 builder.OpenComponent<ModalDialog>(877);
                 builder.AddComponentParameter(878, "OverlayOpacity", _overlayOpacity);
-                builder.AddComponentParameter(879, "Width", _modalWitdth);
+                builder.AddComponentParameter(879, "Width", _modalWidth);
                 builder.AddComponentParameter(880, "CloseOnOverlayClick", _modalCloseOnClick);
                 builder.AddComponentParameter(881, "CloseOnEscapeKey", _modalCloseOnEsc);
                 builder.AddComponentParameter(882, "Focus", _modalFocus);
