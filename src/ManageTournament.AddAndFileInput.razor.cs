@@ -22,7 +22,7 @@ public partial class ManageTournament
             // Navigation objects are cleared so only the foreign keys are sent, and the save does
             // not try to insert or update the linked user or type.
             newItem.CustomUser = null;
-            newItem.TournamentsType = null!;
+            newItem.TournamentsType = null;
 
             await _tournamentService.AddTournaments(newItem);
             itemList = await _tournamentService.GetAllTournaments();
@@ -32,7 +32,7 @@ public partial class ManageTournament
             await _dialog.Close();
             await JSRuntime.InvokeVoidAsync("AddingSuccess");
         }
-        catch (Exception e)
+        catch (Exception)
         {
             await JSRuntime.InvokeVoidAsync("SomethingWentWrong");
         }

@@ -115,12 +115,12 @@ namespace ManageTournament
             {
                 items.OpenComponent<RadzenSelectBarItem>(539);
                 items.AddComponentParameter(540, "Text", "Open");
-                items.AddComponentParameter(541, "Value", (object)true);
+                items.AddComponentParameter(541, "Value", true);
                 items.CloseComponent();
                 items.AddMarkupContent(542, "\n                                                        ");
                 items.OpenComponent<RadzenSelectBarItem>(543);
                 items.AddComponentParameter(544, "Text", "Close");
-                items.AddComponentParameter(545, "Value", (object)false);
+                items.AddComponentParameter(545, "Value", false);
                 items.CloseComponent();
             }));
             builder.CloseComponent();
@@ -139,12 +139,12 @@ namespace ManageTournament
             {
                 items.OpenComponent<RadzenSelectBarItem>(555);
                 items.AddComponentParameter(556, "Text", "Open");
-                items.AddComponentParameter(557, "Value", (object)true);
+                items.AddComponentParameter(557, "Value", true);
                 items.CloseComponent();
                 items.AddMarkupContent(558, "\n                                                        ");
                 items.OpenComponent<RadzenSelectBarItem>(559);
                 items.AddComponentParameter(560, "Text", "Close");
-                items.AddComponentParameter(561, "Value", (object)false);
+                items.AddComponentParameter(561, "Value", false);
                 items.CloseComponent();
             }));
             builder.CloseComponent();
@@ -167,7 +167,7 @@ namespace ManageTournament
             // The dropdown binds the Id of each TournamentsTypeList entry (ValueProperty "Id") and
             // shows its Name. Entries without those property names cannot be displayed or
             // selected.
-            builder.AddComponentParameter(575, "Value", (object)currentItem.TournamentsTypeId);
+            builder.AddComponentParameter(575, "Value", currentItem.TournamentsTypeId);
             builder.AddComponentParameter(576, "ValueChanged", EventCallback.Factory.Create<int>(this, value => currentItem.TournamentsTypeId = value));
             builder.AddComponentParameter(577, "ValueExpression", (Expression<Func<int>>)(() => currentItem.TournamentsTypeId));
             builder.CloseComponent();
@@ -190,12 +190,12 @@ namespace ManageTournament
                 // value written here.
                 items.OpenComponent<RadzenSelectBarItem>(587);
                 items.AddComponentParameter(588, "Text", "Yes");
-                items.AddComponentParameter(589, "Value", (object)false);
+                items.AddComponentParameter(589, "Value", false);
                 items.CloseComponent();
                 items.AddMarkupContent(590, "\n                                                        ");
                 items.OpenComponent<RadzenSelectBarItem>(591);
                 items.AddComponentParameter(592, "Text", "No");
-                items.AddComponentParameter(593, "Value", (object)true);
+                items.AddComponentParameter(593, "Value", true);
                 items.CloseComponent();
             }));
             builder.CloseComponent();
@@ -216,12 +216,12 @@ namespace ManageTournament
             {
                 items.OpenComponent<RadzenSelectBarItem>(603);
                 items.AddComponentParameter(604, "Text", "Cho phép");
-                items.AddComponentParameter(605, "Value", (object)false);
+                items.AddComponentParameter(605, "Value", false);
                 items.CloseComponent();
                 items.AddMarkupContent(606, "\n                                                        ");
                 items.OpenComponent<RadzenSelectBarItem>(607);
                 items.AddComponentParameter(608, "Text", "Không");
-                items.AddComponentParameter(609, "Value", (object)true);
+                items.AddComponentParameter(609, "Value", true);
                 items.CloseComponent();
             }));
             builder.CloseComponent();
@@ -243,7 +243,7 @@ namespace ManageTournament
             // Same Name/Id binding as the tournament type list, here over DuelTypeDropDown into
             // TournamentDuelTypeId.
             builder.AddComponentParameter(622, "Data", (System.Collections.IEnumerable)DuelTypeDropDown);
-            builder.AddComponentParameter(623, "Value", (object)currentItem.TournamentDuelTypeId);
+            builder.AddComponentParameter(623, "Value", currentItem.TournamentDuelTypeId);
             builder.AddComponentParameter(624, "ValueChanged", EventCallback.Factory.Create<int>(this, value => currentItem.TournamentDuelTypeId = value));
             builder.AddComponentParameter(625, "ValueExpression", (Expression<Func<int>>)(() => currentItem.TournamentDuelTypeId));
             builder.CloseComponent();
@@ -264,7 +264,7 @@ namespace ManageTournament
             builder.AddComponentParameter(637, "ValueProperty", "Id");
             // Same Name/Id binding over BanlistType into TournamentBanlistTypeId.
             builder.AddComponentParameter(638, "Data", (System.Collections.IEnumerable)BanlistType);
-            builder.AddComponentParameter(639, "Value", (object)currentItem.TournamentBanlistTypeId);
+            builder.AddComponentParameter(639, "Value", currentItem.TournamentBanlistTypeId);
             builder.AddComponentParameter(640, "ValueChanged", EventCallback.Factory.Create<int>(this, value => currentItem.TournamentBanlistTypeId = value));
             builder.AddComponentParameter(641, "ValueExpression", (Expression<Func<int>>)(() => currentItem.TournamentBanlistTypeId));
             builder.CloseComponent();
@@ -283,12 +283,12 @@ namespace ManageTournament
             {
                 items.OpenComponent<RadzenSelectBarItem>(651);
                 items.AddComponentParameter(652, "Text", "Cho phép");
-                items.AddComponentParameter(653, "Value", (object)true);
+                items.AddComponentParameter(653, "Value", true);
                 items.CloseComponent();
                 items.AddMarkupContent(654, "\n                                                        ");
                 items.OpenComponent<RadzenSelectBarItem>(655);
                 items.AddComponentParameter(656, "Text", "Không");
-                items.AddComponentParameter(657, "Value", (object)false);
+                items.AddComponentParameter(657, "Value", false);
                 items.CloseComponent();
             }));
             builder.CloseComponent();
@@ -330,12 +330,12 @@ namespace ManageTournament
             {
                 items.OpenComponent<RadzenSelectBarItem>(684);
                 items.AddComponentParameter(685, "Text", "Yes");
-                items.AddComponentParameter(686, "Value", (object)true);
+                items.AddComponentParameter(686, "Value", true);
                 items.CloseComponent();
                 items.AddMarkupContent(687, "\n                                                        ");
                 items.OpenComponent<RadzenSelectBarItem>(688);
                 items.AddComponentParameter(689, "Text", "No");
-                items.AddComponentParameter(690, "Value", (object)false);
+                items.AddComponentParameter(690, "Value", false);
                 items.CloseComponent();
             }));
             builder.CloseComponent();
@@ -354,12 +354,12 @@ namespace ManageTournament
             {
                 items.OpenComponent<RadzenSelectBarItem>(700);
                 items.AddComponentParameter(701, "Text", "Yes");
-                items.AddComponentParameter(702, "Value", (object)true);
+                items.AddComponentParameter(702, "Value", true);
                 items.CloseComponent();
                 items.AddMarkupContent(703, "\n                                                        ");
                 items.OpenComponent<RadzenSelectBarItem>(704);
                 items.AddComponentParameter(705, "Text", "No");
-                items.AddComponentParameter(706, "Value", (object)false);
+                items.AddComponentParameter(706, "Value", false);
                 items.CloseComponent();
             }));
             builder.CloseComponent();
@@ -524,7 +524,7 @@ namespace ManageTournament
             // itself.
             builder.AddComponentParameter(802, "DateFormat", "MM/dd/yyyy HH:mm");
             builder.AddComponentParameter(803, "Class", "w-100");
-            builder.AddComponentParameter(804, "Value", (object)currentItem.StartDate);
+            builder.AddComponentParameter(804, "Value", currentItem.StartDate);
             builder.AddComponentParameter(805, "ValueChanged", EventCallback.Factory.Create<DateTime>(this, value => currentItem.StartDate = value));
             builder.AddComponentParameter(806, "ValueExpression", (Expression<Func<DateTime>>)(() => currentItem.StartDate));
             builder.CloseComponent();
@@ -541,7 +541,7 @@ namespace ManageTournament
             builder.AddComponentParameter(816, "SecondsStep", "10");
             builder.AddComponentParameter(817, "DateFormat", "MM/dd/yyyy HH:mm");
             builder.AddComponentParameter(818, "Class", "w-100");
-            builder.AddComponentParameter(819, "Value", (object)currentItem.EndDate);
+            builder.AddComponentParameter(819, "Value", currentItem.EndDate);
             builder.AddComponentParameter(820, "ValueChanged", EventCallback.Factory.Create<DateTime>(this, value => currentItem.EndDate = value));
             builder.AddComponentParameter(821, "ValueExpression", (Expression<Func<DateTime>>)(() => currentItem.EndDate));
             builder.CloseComponent();
@@ -563,7 +563,7 @@ namespace ManageTournament
             builder.AddComponentParameter(833, "SecondsStep", "10");
             builder.AddComponentParameter(834, "DateFormat", "MM/dd/yyyy HH:mm");
             builder.AddComponentParameter(835, "Class", "w-100");
-            builder.AddComponentParameter(836, "Value", (object)currentItem.RegisterDeadLine);
+            builder.AddComponentParameter(836, "Value", currentItem.RegisterDeadLine);
             builder.AddComponentParameter(837, "ValueChanged", EventCallback.Factory.Create<DateTime>(this, value => currentItem.RegisterDeadLine = value));
             builder.AddComponentParameter(838, "ValueExpression", (Expression<Func<DateTime>>)(() => currentItem.RegisterDeadLine));
             builder.CloseComponent();
@@ -580,7 +580,7 @@ namespace ManageTournament
             builder.AddComponentParameter(848, "SecondsStep", "10");
             builder.AddComponentParameter(849, "DateFormat", "MM/dd/yyyy HH:mm");
             builder.AddComponentParameter(850, "Class", "w-100");
-            builder.AddComponentParameter(851, "Value", (object)currentItem.SubmitDeckDeadLine);
+            builder.AddComponentParameter(851, "Value", currentItem.SubmitDeckDeadLine);
             builder.AddComponentParameter(852, "ValueChanged", EventCallback.Factory.Create<DateTime>(this, value => currentItem.SubmitDeckDeadLine = value));
             builder.AddComponentParameter(853, "ValueExpression", (Expression<Func<DateTime>>)(() => currentItem.SubmitDeckDeadLine));
             builder.CloseComponent();

@@ -167,7 +167,7 @@ namespace ManageTournament
           await _dialogEdit.Close();
           await JSRuntime.InvokeVoidAsync("AddingSuccess");
         }
-        catch (Exception e)
+        catch (Exception)
         {
           await JSRuntime.InvokeVoidAsync("SomethingWentWrong");
         }
@@ -286,8 +286,7 @@ namespace ManageTournament
           
           // The modal takes 60% of the screen width, rounded to whole pixels; for example, a 1920
           // px screen gives 1152. Until this runs, the modal stays at its default of 800.
-          var screenWidth = await JSRuntime.InvokeAsync<double>("GetScreenWidth");
-          _modalWidth = screenWidth;
+          _modalWidth = await JSRuntime.InvokeAsync<double>("GetScreenWidth");
           _modalWidth = _modalWidth * 0.6;
           _modalWidth = Math.Round(_modalWidth, 0);
           StateHasChanged();

@@ -92,7 +92,7 @@ namespace ManageTournament
                 builder.AddComponentParameter(45, "PageSize", 8);
                 builder.AddComponentParameter(46, "AllowPaging", true);
                 builder.AddComponentParameter(47, "AllowSorting", true);
-                builder.AddComponentParameter(48, "Data", (System.Collections.Generic.IEnumerable<ZENRETIA2.Shared.Tournaments>)itemList);
+                builder.AddComponentParameter(48, "Data", itemList);
                 builder.AddComponentParameter(49, "FilterCaseSensitivity", FilterCaseSensitivity.CaseInsensitive);
                 // With LogicalFilterOperator.Or, a row is kept when it matches any one of the
                 // active column filters, not all of them.
